@@ -9,6 +9,9 @@ namespace Thefood
 {
     public partial class Main : Script
     {
+        // The help text shown at a counter
+        private string MsgKey;
+
         /// <summary>
         /// Registers the tick handler and places one map blip per restaurant. Blips are created
         /// once here and never removed.
