@@ -33,7 +33,8 @@ namespace GTA
 
         public static Camera CreateCamera(Vector3 position, Vector3 rotation, float fov)
         {
-            Camera camera = new Camera(position, rotation, fov);
+            // The stand-in renders nothing, so only where the camera sits is kept
+            Camera camera = new Camera(position);
             Cameras.Add(camera);
             return camera;
         }
@@ -41,7 +42,7 @@ namespace GTA
 
     public static class GameplayCamera
     {
-        public static float FieldOfView { get; set; } = 50f;
+        public static float FieldOfView { get; } = 50f;
     }
 
     public class Blip
@@ -61,16 +62,12 @@ namespace GTA
 
     public class Camera
     {
-        public Camera(Vector3 position, Vector3 rotation, float fov)
+        public Camera(Vector3 position)
         {
             Position = position;
-            Rotation = rotation;
-            FieldOfView = fov;
         }
 
         public Vector3 Position { get; }
-        public Vector3 Rotation { get; }
-        public float FieldOfView { get; }
         public Vector3? Target { get; private set; }
         public bool IsActive { get; set; } = true;
         public bool IsDestroyed { get; private set; }
