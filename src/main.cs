@@ -11,16 +11,20 @@ namespace Thefood
     {
         // The help text shown at a counter
         private string MsgKey;
+        // The map blips, removed again when the script is aborted
+        private Blip[] Blips;
 
         /// <summary>
-        /// Registers the tick handler and places one map blip per restaurant. Blips are created
-        /// once here and never removed.
+        /// Registers the tick and abort handlers and places one map blip per restaurant. Blips
+        /// are created once here and removed in onAborted.
         /// </summary>
         public Main()
         {
             // onTick is called on the script's own fiber. That is why the Script.Wait calls inside
             // it pause the scene without freezing the game.
             Tick += new EventHandler(onTick);
+            // Without this each reload of the scripts would add the blips again.
+            Aborted += new EventHandler(onAborted);
             // Asks for a tick roughly every 5 ms. Actual ticks can come no faster than the game's
             // frames.
             Interval = 5; // execute onTick() every 5 ms
@@ -181,6 +185,7 @@ namespace Thefood
             Burgershot19.Color = BlipColor.White;
             Burgershot19.IsShortRange = true;
             Burgershot19.Scale = 1.5f;
+            Blips = new Blip[] { Burgershot, Burgershot1, Burgershot2, Burgershot3, Burgershot4, Burgershot5, Burgershot6, Burgershot7, Burgershot8, Burgershot9, Burgershot10, Burgershot11, Burgershot12, Burgershot13, Burgershot14, Burgershot15, Burgershot16, Burgershot17, Burgershot18, Burgershot19 };
            
 
 
@@ -188,6 +193,17 @@ namespace Thefood
 
 
 
+
+        /// <summary>
+        /// Removes the map blips when the script is aborted or reloaded.
+        /// </summary>
+        private void onAborted(Object sender, EventArgs e)
+        {
+            foreach (Blip blip in Blips)
+            {
+                blip.Delete();
+            }
+        }
 
         /// <summary>
         /// Runs every tick and tests each counter in turn with separate ifs. The test order is the
@@ -235,8 +251,8 @@ namespace Thefood
                     // Setting up the camera scene
                     Camera ZoomInCam = World.CreateCamera(CameraLoc1, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
                     // Called before the first camera is made the rendering camera. The matching
-                    // call with true comes only after the whole scene ends.
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
+                    // call with false comes only after the whole scene ends.
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
                     // PointAt overrides the zero rotation passed to CreateCamera, so that rotation
                     // argument has no visible effect.
                     ZoomInCam.PointAt(CameraLoc2);
@@ -266,9 +282,8 @@ namespace Thefood
                     //Fade Out
                     Game.FadeScreenOut(2000);
                     // Health is raised while the screen is fading, so the player does not see the
-                    // bar jump. Adding 100 to a full bar pushes the value past the character's
-                    // maximum health.
-                    Game.Player.Character.Health += 100;
+                    // bar jump. Adding 100 stops at the character's maximum health.
+                    Game.Player.Character.Health = Math.Min(Game.Player.Character.Health + 100, Game.Player.Character.MaxHealth);
 
                     //Wait some seconds
                     Script.Wait(3000);
@@ -319,9 +334,9 @@ namespace Thefood
                     // Control is restored only here, about 6.5 s after the key press: 1500 + 3000
                     // + 2000 ms of waits.
                     Game.Player.CanControlCharacter = true;
-                    // This restores the script-camera rendering flag that was cleared at the start
+                    // This clears the script-camera rendering flag that was set at the start
                     // of the scene.
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
 
                     // The "SPEECH_PARAMS_FORCE" parameter makes the eating line play even if the
                     // game would normally skip ambient speech. The line plays once, after control
@@ -365,7 +380,7 @@ namespace Thefood
 
                     // Setting up the camera scene
                     Camera ZoomInCam = World.CreateCamera(CameraLoc1, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
                     // The first camera sits at CameraLoc1 and aims at CameraLoc. In these blocks
                     // CameraLoc is only an aim point, not a teleport target.
                     ZoomInCam.PointAt(CameraLoc);
@@ -389,7 +404,7 @@ namespace Thefood
                     //Fade Out
                     Game.FadeScreenOut(2000);
                     // Applied during the 2000 ms fade-out, before the first camera is removed.
-                    Game.Player.Character.Health += 100;
+                    Game.Player.Character.Health = Math.Min(Game.Player.Character.Health + 100, Game.Player.Character.MaxHealth);
 
                     //Wait some seconds
                     Script.Wait(3000);
@@ -435,10 +450,10 @@ namespace Thefood
 
                     //Taking Money
                     Game.Player.Money -= 20;
-                    // Player control comes back together with the script-camera flag, and the
+                    // Player control comes back as the script-camera flag is cleared, and the
                     // eating line follows.
                     Game.Player.CanControlCharacter = true;
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
 
                     Function.Call(Hash.PLAY_PED_AMBIENT_SPEECH_NATIVE,
                     Game.Player.Character,
@@ -477,7 +492,7 @@ namespace Thefood
 
                     // Setting up the camera scene
                     Camera ZoomInCam = World.CreateCamera(CameraLoc1, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
                     ZoomInCam.PointAt(CameraLoc);
 
                     //Other.
@@ -496,7 +511,7 @@ namespace Thefood
 
                     //Fade Out
                     Game.FadeScreenOut(2000);
-                    Game.Player.Character.Health += 100;
+                    Game.Player.Character.Health = Math.Min(Game.Player.Character.Health + 100, Game.Player.Character.MaxHealth);
 
                     //Wait some seconds
                     Script.Wait(3000);
@@ -533,7 +548,7 @@ namespace Thefood
                     //Taking Money
                     Game.Player.Money -= 20;
                     Game.Player.CanControlCharacter = true;
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
 
                     Function.Call(Hash.PLAY_PED_AMBIENT_SPEECH_NATIVE,
                     Game.Player.Character,
@@ -568,7 +583,7 @@ namespace Thefood
 
                     // Setting up the camera scene
                     Camera ZoomInCam = World.CreateCamera(CameraLoc1, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
                     ZoomInCam.PointAt(CameraLoc);
 
                     //Other.
@@ -587,7 +602,7 @@ namespace Thefood
 
                     //Fade Out
                     Game.FadeScreenOut(2000);
-                    Game.Player.Character.Health += 100;
+                    Game.Player.Character.Health = Math.Min(Game.Player.Character.Health + 100, Game.Player.Character.MaxHealth);
 
                     //Wait some seconds
                     Script.Wait(3000);
@@ -632,7 +647,7 @@ namespace Thefood
                     //Taking Money
                     Game.Player.Money -= 20;
                     Game.Player.CanControlCharacter = true;
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
 
                     Function.Call(Hash.PLAY_PED_AMBIENT_SPEECH_NATIVE,
                     Game.Player.Character,
@@ -668,7 +683,7 @@ namespace Thefood
 
                     // Setting up the camera scene
                     Camera ZoomInCam = World.CreateCamera(CameraLoc1, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
                     ZoomInCam.PointAt(CameraLoc);
 
                     //Other.
@@ -687,7 +702,7 @@ namespace Thefood
 
                     //Fade Out
                     Game.FadeScreenOut(2000);
-                    Game.Player.Character.Health += 100;
+                    Game.Player.Character.Health = Math.Min(Game.Player.Character.Health + 100, Game.Player.Character.MaxHealth);
 
                     //Wait some seconds
                     Script.Wait(3000);
@@ -730,7 +745,7 @@ namespace Thefood
                     //Taking Money
                     Game.Player.Money -= 20;
                     Game.Player.CanControlCharacter = true;
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
 
                     Function.Call(Hash.PLAY_PED_AMBIENT_SPEECH_NATIVE,
                     Game.Player.Character,
@@ -765,7 +780,7 @@ namespace Thefood
 
                     // Setting up the camera scene
                     Camera ZoomInCam = World.CreateCamera(CameraLoc1, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
                     ZoomInCam.PointAt(CameraLoc);
 
                     //Other.
@@ -784,7 +799,7 @@ namespace Thefood
 
                     //Fade Out
                     Game.FadeScreenOut(2000);
-                    Game.Player.Character.Health += 100;
+                    Game.Player.Character.Health = Math.Min(Game.Player.Character.Health + 100, Game.Player.Character.MaxHealth);
 
                     //Wait some seconds
                     Script.Wait(3000);
@@ -827,7 +842,7 @@ namespace Thefood
                     //Taking Money
                     Game.Player.Money -= 20;
                     Game.Player.CanControlCharacter = true;
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
 
                     Function.Call(Hash.PLAY_PED_AMBIENT_SPEECH_NATIVE,
                     Game.Player.Character,
@@ -862,7 +877,7 @@ namespace Thefood
 
                     // Setting up the camera scene
                     Camera ZoomInCam = World.CreateCamera(CameraLoc1, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
                     ZoomInCam.PointAt(CameraLoc);
 
                     //Other.
@@ -881,7 +896,7 @@ namespace Thefood
 
                     //Fade Out
                     Game.FadeScreenOut(2000);
-                    Game.Player.Character.Health += 100;
+                    Game.Player.Character.Health = Math.Min(Game.Player.Character.Health + 100, Game.Player.Character.MaxHealth);
 
                     //Wait some seconds
                     Script.Wait(3000);
@@ -924,7 +939,7 @@ namespace Thefood
                     //Taking Money
                     Game.Player.Money -= 20;
                     Game.Player.CanControlCharacter = true;
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
 
                     Function.Call(Hash.PLAY_PED_AMBIENT_SPEECH_NATIVE,
                     Game.Player.Character,
@@ -957,7 +972,7 @@ namespace Thefood
 
                     // Setting up the camera scene
                     Camera ZoomInCam = World.CreateCamera(CameraLoc1, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
                     ZoomInCam.PointAt(CameraLoc);
 
                     //Other.
@@ -976,7 +991,7 @@ namespace Thefood
 
                     //Fade Out
                     Game.FadeScreenOut(2000);
-                    Game.Player.Character.Health += 100;
+                    Game.Player.Character.Health = Math.Min(Game.Player.Character.Health + 100, Game.Player.Character.MaxHealth);
 
                     //Wait some seconds
                     Script.Wait(3000);
@@ -1019,7 +1034,7 @@ namespace Thefood
                     //Taking Money
                     Game.Player.Money -= 20;
                     Game.Player.CanControlCharacter = true;
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
 
                     Function.Call(Hash.PLAY_PED_AMBIENT_SPEECH_NATIVE,
                     Game.Player.Character,
@@ -1052,7 +1067,7 @@ namespace Thefood
 
                     // Setting up the camera scene
                     Camera ZoomInCam = World.CreateCamera(CameraLoc1, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
                     ZoomInCam.PointAt(CameraLoc);
 
                     //Other.
@@ -1071,7 +1086,7 @@ namespace Thefood
 
                     //Fade Out
                     Game.FadeScreenOut(2000);
-                    Game.Player.Character.Health += 100;
+                    Game.Player.Character.Health = Math.Min(Game.Player.Character.Health + 100, Game.Player.Character.MaxHealth);
 
                     //Wait some seconds
                     Script.Wait(3000);
@@ -1114,7 +1129,7 @@ namespace Thefood
                     //Taking Money
                     Game.Player.Money -= 20;
                     Game.Player.CanControlCharacter = true;
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
 
                     Function.Call(Hash.PLAY_PED_AMBIENT_SPEECH_NATIVE,
                     Game.Player.Character,
@@ -1147,7 +1162,7 @@ namespace Thefood
 
                     // Setting up the camera scene
                     Camera ZoomInCam = World.CreateCamera(CameraLoc1, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
                     ZoomInCam.PointAt(CameraLoc);
 
                     //Other.
@@ -1166,7 +1181,7 @@ namespace Thefood
 
                     //Fade Out
                     Game.FadeScreenOut(2000);
-                    Game.Player.Character.Health += 100;
+                    Game.Player.Character.Health = Math.Min(Game.Player.Character.Health + 100, Game.Player.Character.MaxHealth);
 
                     //Wait some seconds
                     Script.Wait(3000);
@@ -1209,7 +1224,7 @@ namespace Thefood
                     //Taking Money
                     Game.Player.Money -= 20;
                     Game.Player.CanControlCharacter = true;
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
 
                     Function.Call(Hash.PLAY_PED_AMBIENT_SPEECH_NATIVE,
                     Game.Player.Character,
@@ -1245,7 +1260,7 @@ namespace Thefood
 
                     // Setting up the camera scene
                     Camera ZoomInCam = World.CreateCamera(CameraLoc1, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
                     ZoomInCam.PointAt(CameraLoc);
 
                     //Other.
@@ -1264,7 +1279,7 @@ namespace Thefood
 
                     //Fade Out
                     Game.FadeScreenOut(2000);
-                    Game.Player.Character.Health += 100;
+                    Game.Player.Character.Health = Math.Min(Game.Player.Character.Health + 100, Game.Player.Character.MaxHealth);
 
                     //Wait some seconds
                     Script.Wait(3000);
@@ -1307,7 +1322,7 @@ namespace Thefood
                     //Taking Money
                     Game.Player.Money -= 20;
                     Game.Player.CanControlCharacter = true;
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
 
                     Function.Call(Hash.PLAY_PED_AMBIENT_SPEECH_NATIVE,
                     Game.Player.Character,
@@ -1340,7 +1355,7 @@ namespace Thefood
 
                     // Setting up the camera scene
                     Camera ZoomInCam = World.CreateCamera(CameraLoc1, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
                     ZoomInCam.PointAt(CameraLoc);
 
                     //Other.
@@ -1359,7 +1374,7 @@ namespace Thefood
 
                     //Fade Out
                     Game.FadeScreenOut(2000);
-                    Game.Player.Character.Health += 100;
+                    Game.Player.Character.Health = Math.Min(Game.Player.Character.Health + 100, Game.Player.Character.MaxHealth);
 
                     //Wait some seconds
                     Script.Wait(3000);
@@ -1402,7 +1417,7 @@ namespace Thefood
                     //Taking Money
                     Game.Player.Money -= 20;
                     Game.Player.CanControlCharacter = true;
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
 
                     Function.Call(Hash.PLAY_PED_AMBIENT_SPEECH_NATIVE,
                     Game.Player.Character,
@@ -1437,7 +1452,7 @@ namespace Thefood
 
                     // Setting up the camera scene
                     Camera ZoomInCam = World.CreateCamera(CameraLoc1, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
                     ZoomInCam.PointAt(CameraLoc);
 
                     //Other.
@@ -1456,7 +1471,7 @@ namespace Thefood
 
                     //Fade Out
                     Game.FadeScreenOut(2000);
-                    Game.Player.Character.Health += 100;
+                    Game.Player.Character.Health = Math.Min(Game.Player.Character.Health + 100, Game.Player.Character.MaxHealth);
 
                     //Wait some seconds
                     Script.Wait(3000);
@@ -1493,7 +1508,7 @@ namespace Thefood
                     //Taking Money
                     Game.Player.Money -= 20;
                     Game.Player.CanControlCharacter = true;
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
 
                     Function.Call(Hash.PLAY_PED_AMBIENT_SPEECH_NATIVE,
                     Game.Player.Character,
@@ -1528,7 +1543,7 @@ namespace Thefood
 
                     // Setting up the camera scene
                     Camera ZoomInCam = World.CreateCamera(CameraLoc1, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
                     ZoomInCam.PointAt(CameraLoc);
 
                     //Other.
@@ -1547,7 +1562,7 @@ namespace Thefood
 
                     //Fade Out
                     Game.FadeScreenOut(2000);
-                    Game.Player.Character.Health += 100;
+                    Game.Player.Character.Health = Math.Min(Game.Player.Character.Health + 100, Game.Player.Character.MaxHealth);
 
                     //Wait some seconds
                     Script.Wait(3000);
@@ -1584,7 +1599,7 @@ namespace Thefood
                     //Taking Money
                     Game.Player.Money -= 20;
                     Game.Player.CanControlCharacter = true;
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
 
                     Function.Call(Hash.PLAY_PED_AMBIENT_SPEECH_NATIVE,
                     Game.Player.Character,
@@ -1617,7 +1632,7 @@ namespace Thefood
 
                     // Setting up the camera scene
                     Camera ZoomInCam = World.CreateCamera(CameraLoc1, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
                     ZoomInCam.PointAt(CameraLoc);
 
                     //Other.
@@ -1636,7 +1651,7 @@ namespace Thefood
 
                     //Fade Out
                     Game.FadeScreenOut(2000);
-                    Game.Player.Character.Health += 100;
+                    Game.Player.Character.Health = Math.Min(Game.Player.Character.Health + 100, Game.Player.Character.MaxHealth);
 
                     //Wait some seconds
                     Script.Wait(3000);
@@ -1679,7 +1694,7 @@ namespace Thefood
                     //Taking Money
                     Game.Player.Money -= 20;
                     Game.Player.CanControlCharacter = true;
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
 
                     Function.Call(Hash.PLAY_PED_AMBIENT_SPEECH_NATIVE,
                     Game.Player.Character,
@@ -1712,7 +1727,7 @@ namespace Thefood
 
                     // Setting up the camera scene
                     Camera ZoomInCam = World.CreateCamera(CameraLoc1, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
                     ZoomInCam.PointAt(CameraLoc);
 
                     //Other.
@@ -1731,7 +1746,7 @@ namespace Thefood
 
                     //Fade Out
                     Game.FadeScreenOut(2000);
-                    Game.Player.Character.Health += 100;
+                    Game.Player.Character.Health = Math.Min(Game.Player.Character.Health + 100, Game.Player.Character.MaxHealth);
 
                     //Wait some seconds
                     Script.Wait(3000);
@@ -1774,7 +1789,7 @@ namespace Thefood
                     //Taking Money
                     Game.Player.Money -= 20;
                     Game.Player.CanControlCharacter = true;
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
 
                     Function.Call(Hash.PLAY_PED_AMBIENT_SPEECH_NATIVE,
                     Game.Player.Character,
@@ -1807,7 +1822,7 @@ namespace Thefood
 
                     // Setting up the camera scene
                     Camera ZoomInCam = World.CreateCamera(CameraLoc1, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
                     ZoomInCam.PointAt(CameraLoc);
 
                     //Other.
@@ -1826,7 +1841,7 @@ namespace Thefood
 
                     //Fade Out
                     Game.FadeScreenOut(2000);
-                    Game.Player.Character.Health += 100;
+                    Game.Player.Character.Health = Math.Min(Game.Player.Character.Health + 100, Game.Player.Character.MaxHealth);
 
                     //Wait some seconds
                     Script.Wait(3000);
@@ -1869,7 +1884,7 @@ namespace Thefood
                     //Taking Money
                     Game.Player.Money -= 20;
                     Game.Player.CanControlCharacter = true;
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
 
                     Function.Call(Hash.PLAY_PED_AMBIENT_SPEECH_NATIVE,
                     Game.Player.Character,
@@ -1902,7 +1917,7 @@ namespace Thefood
 
                     // Setting up the camera scene
                     Camera ZoomInCam = World.CreateCamera(CameraLoc1, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
                     ZoomInCam.PointAt(CameraLoc);
 
                     //Other.
@@ -1921,7 +1936,7 @@ namespace Thefood
 
                     //Fade Out
                     Game.FadeScreenOut(2000);
-                    Game.Player.Character.Health += 100;
+                    Game.Player.Character.Health = Math.Min(Game.Player.Character.Health + 100, Game.Player.Character.MaxHealth);
 
                     //Wait some seconds
                     Script.Wait(3000);
@@ -1964,7 +1979,7 @@ namespace Thefood
                     //Taking Money
                     Game.Player.Money -= 20;
                     Game.Player.CanControlCharacter = true;
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
 
                     Function.Call(Hash.PLAY_PED_AMBIENT_SPEECH_NATIVE,
                     Game.Player.Character,
@@ -1997,7 +2012,7 @@ namespace Thefood
 
                     // Setting up the camera scene
                     Camera ZoomInCam = World.CreateCamera(CameraLoc1, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
                     ZoomInCam.PointAt(CameraLoc);
 
                     //Other.
@@ -2016,7 +2031,7 @@ namespace Thefood
 
                     //Fade Out
                     Game.FadeScreenOut(2000);
-                    Game.Player.Character.Health += 100;
+                    Game.Player.Character.Health = Math.Min(Game.Player.Character.Health + 100, Game.Player.Character.MaxHealth);
 
                     //Wait some seconds
                     Script.Wait(3000);
@@ -2059,7 +2074,7 @@ namespace Thefood
                     //Taking Money
                     Game.Player.Money -= 20;
                     Game.Player.CanControlCharacter = true;
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
 
                     Function.Call(Hash.PLAY_PED_AMBIENT_SPEECH_NATIVE,
                     Game.Player.Character,
@@ -2095,7 +2110,7 @@ namespace Thefood
 
                     // Setting up the camera scene
                     Camera ZoomInCam = World.CreateCamera(CameraLoc1, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
                     ZoomInCam.PointAt(CameraLoc);
 
                     //Other.
@@ -2114,7 +2129,7 @@ namespace Thefood
 
                     //Fade Out
                     Game.FadeScreenOut(2000);
-                    Game.Player.Character.Health += 100;
+                    Game.Player.Character.Health = Math.Min(Game.Player.Character.Health + 100, Game.Player.Character.MaxHealth);
 
                     //Wait some seconds
                     Script.Wait(3000);
@@ -2157,7 +2172,7 @@ namespace Thefood
                     //Taking Money
                     Game.Player.Money -= 20;
                     Game.Player.CanControlCharacter = true;
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
 
                     Function.Call(Hash.PLAY_PED_AMBIENT_SPEECH_NATIVE,
                     Game.Player.Character,
@@ -2191,7 +2206,7 @@ namespace Thefood
 
                     // Setting up the camera scene
                     Camera ZoomInCam = World.CreateCamera(CameraLoc1, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
                     ZoomInCam.PointAt(CameraLoc);
 
                     //Other.
@@ -2210,7 +2225,7 @@ namespace Thefood
 
                     //Fade Out
                     Game.FadeScreenOut(2000);
-                    Game.Player.Character.Health += 100;
+                    Game.Player.Character.Health = Math.Min(Game.Player.Character.Health + 100, Game.Player.Character.MaxHealth);
 
                     //Wait some seconds
                     Script.Wait(3000);
@@ -2253,7 +2268,7 @@ namespace Thefood
                     //Taking Money
                     Game.Player.Money -= 20;
                     Game.Player.CanControlCharacter = true;
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
 
                     Function.Call(Hash.PLAY_PED_AMBIENT_SPEECH_NATIVE,
                     Game.Player.Character,
@@ -2292,7 +2307,7 @@ namespace Thefood
 
                     // Setting up the camera scene
                     Camera ZoomInCam = World.CreateCamera(CameraLoc1, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
                     ZoomInCam.PointAt(CameraLoc);
 
                     //Other.
@@ -2311,7 +2326,7 @@ namespace Thefood
 
                     //Fade Out
                     Game.FadeScreenOut(2000);
-                    Game.Player.Character.Health += 100;
+                    Game.Player.Character.Health = Math.Min(Game.Player.Character.Health + 100, Game.Player.Character.MaxHealth);
 
                     //Wait some seconds
                     Script.Wait(3000);
@@ -2354,7 +2369,7 @@ namespace Thefood
                     //Taking Money
                     Game.Player.Money -= 20;
                     Game.Player.CanControlCharacter = true;
-                    Function.Call(Hash.RENDER_SCRIPT_CAMS, true);
+                    Function.Call(Hash.RENDER_SCRIPT_CAMS, false);
 
                     Function.Call(Hash.PLAY_PED_AMBIENT_SPEECH_NATIVE,
                     Game.Player.Character,

@@ -59,6 +59,7 @@ namespace GTA
         public Vector3 Position { get; set; }
         public float Heading { get; set; }
         public int Health { get; set; } = 100;
+        public int MaxHealth { get; set; } = 200;
         public PedWeapons Weapons { get; } = new PedWeapons();
         public PedTasks Task { get; } = new PedTasks();
 

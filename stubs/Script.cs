@@ -7,6 +7,8 @@ namespace GTA
     public class Script
     {
         public event EventHandler Tick;
+        // Raised by the host when it aborts or reloads the scripts
+        public event EventHandler Aborted;
 
         // How often the host should raise Tick, in ms
         public int Interval { get; set; }

@@ -58,6 +58,11 @@ namespace GTA
         public BlipColor Color { get; set; }
         public bool IsShortRange { get; set; }
         public float Scale { get; set; }
+
+        public void Delete()
+        {
+            World.Blips.Remove(this);
+        }
     }
 
     public class Camera

@@ -106,8 +106,8 @@ namespace Thefood.Tests
             Assert.Equal(2, World.Cameras.Count);
             Assert.All(World.Cameras, c => Assert.True(!c.IsActive && c.IsDestroyed));
             Assert.Equal(new[] { "out 2000", "in 2000" }, Game.Fades);
-            Assert.Equal(new object[] { false }, Function.Calls.First(c => c.Hash == Hash.RENDER_SCRIPT_CAMS).Arguments);
-            Assert.Equal(new object[] { true }, Function.Calls.Last(c => c.Hash == Hash.RENDER_SCRIPT_CAMS).Arguments);
+            Assert.Equal(new object[] { true }, Function.Calls.First(c => c.Hash == Hash.RENDER_SCRIPT_CAMS).Arguments);
+            Assert.Equal(new object[] { false }, Function.Calls.Last(c => c.Hash == Hash.RENDER_SCRIPT_CAMS).Arguments);
             NativeCall Speech = Function.Calls.Last();
             Assert.Equal(Hash.PLAY_PED_AMBIENT_SPEECH_NATIVE, Speech.Hash);
             Assert.Equal(new object[] { Game.Player.Character, "GENERIC_EAT", "SPEECH_PARAMS_FORCE" }, Speech.Arguments);
