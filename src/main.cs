@@ -185,7 +185,9 @@ namespace Thefood
             Burgershot19.Color = BlipColor.White;
             Burgershot19.IsShortRange = true;
             Burgershot19.Scale = 1.5f;
-            Blips = new Blip[] { Burgershot, Burgershot1, Burgershot2, Burgershot3, Burgershot4, Burgershot5, Burgershot6, Burgershot7, Burgershot8, Burgershot9, Burgershot10, Burgershot11, Burgershot12, Burgershot13, Burgershot14, Burgershot15, Burgershot16, Burgershot17, Burgershot18, Burgershot19 };
+            Blips = new Blip[] { Burgershot, Burgershot1, Burgershot2, Burgershot3, Burgershot4, Burgershot5,
+                Burgershot6, Burgershot7, Burgershot8, Burgershot9, Burgershot10, Burgershot11, Burgershot12,
+                Burgershot13, Burgershot14, Burgershot15, Burgershot16, Burgershot17, Burgershot18, Burgershot19 };
            
 
 
