@@ -237,9 +237,6 @@ namespace Thefood
                     // units from PlayerLoc.
                     Vector3 PlayerLoc2 = new Vector3(80.21024f, 271.6917f, 110.2102f);
 
-                    // Cam Point
-                    Vector3 CameraPoint = CameraLoc;
-
                     //heights
                     float playerHeight = -12.44983f;
                     // These two values are headings in degrees, despite the names. -12.45 and
@@ -270,7 +267,7 @@ namespace Thefood
                     Game.Player.Character.Heading = playerHeight;
 
                     //Cam and Player Point
-                    Game.Player.Character.Task.LookAt(CameraPoint);
+                    Game.Player.Character.Task.LookAt(CameraLoc);
                     // The player walks toward the camera target point. The LookAt task keeps the
                     // head on it during the 1.5 s wait.
                     Game.Player.Character.Task.GoTo(CameraLoc);
