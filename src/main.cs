@@ -237,12 +237,12 @@ namespace Thefood
                     // units from PlayerLoc.
                     Vector3 PlayerLoc2 = new Vector3(80.21024f, 271.6917f, 110.2102f);
 
-                    //heights
-                    float playerHeight = -12.44983f;
-                    // These two values are headings in degrees, despite the names. -12.45 and
-                    // 170.52 face roughly opposite ways, about 183 degrees apart, so the player
-                    // turns around between the two shots.
-                    float playerHeight2 = 170.5196f;
+                    //headings
+                    float PlayerHeading1 = -12.44983f;
+                    // These two values are headings in degrees. -12.45 and 170.52 face roughly
+                    // opposite ways, about 183 degrees apart, so the player turns around between
+                    // the two shots.
+                    float PlayerHeading2 = 170.5196f;
 
                     //Setting Player control To false
                     Game.Player.CanControlCharacter = false;
@@ -264,7 +264,7 @@ namespace Thefood
                     Game.Player.Character.PositionNoOffset = PlayerLoc;
                     // Heading is set after the teleport because the move can leave the character
                     // facing its old direction.
-                    Game.Player.Character.Heading = playerHeight;
+                    Game.Player.Character.Heading = PlayerHeading1;
 
                     //Cam and Player Point
                     Game.Player.Character.Task.LookAt(CameraLoc);
@@ -307,7 +307,7 @@ namespace Thefood
 
                     // Second Scene position
                     Game.Player.Character.PositionNoOffset = CameraLoc;
-                    Game.Player.Character.Heading = playerHeight2;
+                    Game.Player.Character.Heading = PlayerHeading2;
                     Game.Player.Character.Task.GoTo(PlayerLoc2);
 
                     //Wait Some Seconds
@@ -325,7 +325,7 @@ namespace Thefood
                     Game.Player.Character.PositionNoOffset = PlayerLoc2;
                     // Placing the player on PlayerLoc2 again fixes the final stand point even if
                     // the GoTo above did not reach it within 2 s.
-                    Game.Player.Character.Heading = playerHeight2;
+                    Game.Player.Character.Heading = PlayerHeading2;
                     Game.Player.Character.Task.ClearAll();
 
                     //Taking Money
