@@ -297,10 +297,10 @@ namespace Thefood
                     Game.Player.Character.Task.ClearAllImmediately();
 
                     // Setting up camera
-                    Camera MainMenuCam = World.CreateCamera(new Vector3(77.71211f, 265.4858f, 109.7386f), new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
+                    Camera SecondShotCam = World.CreateCamera(new Vector3(77.71211f, 265.4858f, 109.7386f), new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
                     // This shot looks back at CameraLoc. In this block that point is also where
                     // the player is teleported next.
-                    MainMenuCam.PointAt(CameraLoc);
+                    SecondShotCam.PointAt(CameraLoc);
 
                     //Fade In
                     Game.FadeScreenIn(2000);
@@ -314,8 +314,8 @@ namespace Thefood
                     Script.Wait(2000);
 
                     //kill camera
-                    MainMenuCam.IsActive = false;
-                    MainMenuCam.Destroy();
+                    SecondShotCam.IsActive = false;
+                    SecondShotCam.Destroy();
                     // Setting the rendering camera to null hands the view back to the gameplay
                     // camera. It runs after the destroy above, so the destroyed camera is never
                     // rendered.
@@ -415,10 +415,10 @@ namespace Thefood
                     Game.Player.Character.Task.ClearAllImmediately();
 
                     // Setting up camera
-                    Camera MainMenuCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
+                    Camera SecondShotCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
                     // The second camera is placed at CameraLoc2 and aims at the trigger point,
                     // which is where the player is moved next.
-                    MainMenuCam.PointAt(PlayerLoc);
+                    SecondShotCam.PointAt(PlayerLoc);
 
                     //Fade In
                     Game.FadeScreenIn(2000);
@@ -434,8 +434,8 @@ namespace Thefood
                     Script.Wait(2000);
 
                     //kill camera
-                    MainMenuCam.IsActive = false;
-                    MainMenuCam.Destroy();
+                    SecondShotCam.IsActive = false;
+                    SecondShotCam.Destroy();
                     // Setting the camera to null returns the view to gameplay after the scene
                     // camera is destroyed.
                     World.RenderingCamera = null;
@@ -520,8 +520,8 @@ namespace Thefood
                     Game.Player.Character.Task.ClearAllImmediately();
 
                     // Setting up camera
-                    Camera MainMenuCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    MainMenuCam.PointAt(PlayerLoc);
+                    Camera SecondShotCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
+                    SecondShotCam.PointAt(PlayerLoc);
 
                     //Fade In
                     Game.FadeScreenIn(2000);
@@ -535,8 +535,8 @@ namespace Thefood
                     Script.Wait(2000);
 
                     //kill camera
-                    MainMenuCam.IsActive = false;
-                    MainMenuCam.Destroy();
+                    SecondShotCam.IsActive = false;
+                    SecondShotCam.Destroy();
                     World.RenderingCamera = null;
 
                     //Task CLear
@@ -611,8 +611,8 @@ namespace Thefood
                     Game.Player.Character.Task.ClearAllImmediately();
 
                     // Setting up camera
-                    Camera MainMenuCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    MainMenuCam.PointAt(PlayerLoc);
+                    Camera SecondShotCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
+                    SecondShotCam.PointAt(PlayerLoc);
 
                     //Fade In
                     Game.FadeScreenIn(2000);
@@ -632,8 +632,8 @@ namespace Thefood
                     Script.Wait(500);
 
                     //kill camera
-                    MainMenuCam.IsActive = false;
-                    MainMenuCam.Destroy();
+                    SecondShotCam.IsActive = false;
+                    SecondShotCam.Destroy();
                     World.RenderingCamera = null;
 
                     //Task CLear
@@ -711,8 +711,8 @@ namespace Thefood
                     Game.Player.Character.Task.ClearAllImmediately();
 
                     // Setting up camera
-                    Camera MainMenuCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    MainMenuCam.PointAt(PlayerLoc);
+                    Camera SecondShotCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
+                    SecondShotCam.PointAt(PlayerLoc);
 
                     //Fade In
                     Game.FadeScreenIn(2000);
@@ -732,8 +732,8 @@ namespace Thefood
                     Script.Wait(500);
 
                     //kill camera
-                    MainMenuCam.IsActive = false;
-                    MainMenuCam.Destroy();
+                    SecondShotCam.IsActive = false;
+                    SecondShotCam.Destroy();
                     World.RenderingCamera = null;
 
                     //Task CLear
@@ -808,8 +808,8 @@ namespace Thefood
                     Game.Player.Character.Task.ClearAllImmediately();
 
                     // Setting up camera
-                    Camera MainMenuCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    MainMenuCam.PointAt(PlayerLoc);
+                    Camera SecondShotCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
+                    SecondShotCam.PointAt(PlayerLoc);
 
                     //Fade In
                     Game.FadeScreenIn(2000);
@@ -829,8 +829,8 @@ namespace Thefood
                     Script.Wait(500);
 
                     //kill camera
-                    MainMenuCam.IsActive = false;
-                    MainMenuCam.Destroy();
+                    SecondShotCam.IsActive = false;
+                    SecondShotCam.Destroy();
                     World.RenderingCamera = null;
 
                     //Task CLear
@@ -905,8 +905,8 @@ namespace Thefood
                     Game.Player.Character.Task.ClearAllImmediately();
 
                     // Setting up camera
-                    Camera MainMenuCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    MainMenuCam.PointAt(PlayerLoc);
+                    Camera SecondShotCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
+                    SecondShotCam.PointAt(PlayerLoc);
 
                     //Fade In
                     Game.FadeScreenIn(2000);
@@ -926,8 +926,8 @@ namespace Thefood
                     Script.Wait(500);
 
                     //kill camera
-                    MainMenuCam.IsActive = false;
-                    MainMenuCam.Destroy();
+                    SecondShotCam.IsActive = false;
+                    SecondShotCam.Destroy();
                     World.RenderingCamera = null;
 
                     //Task CLear
@@ -1000,8 +1000,8 @@ namespace Thefood
                     Game.Player.Character.Task.ClearAllImmediately();
 
                     // Setting up camera
-                    Camera MainMenuCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    MainMenuCam.PointAt(PlayerLoc);
+                    Camera SecondShotCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
+                    SecondShotCam.PointAt(PlayerLoc);
 
                     //Fade In
                     Game.FadeScreenIn(2000);
@@ -1021,8 +1021,8 @@ namespace Thefood
                     Script.Wait(500);
 
                     //kill camera
-                    MainMenuCam.IsActive = false;
-                    MainMenuCam.Destroy();
+                    SecondShotCam.IsActive = false;
+                    SecondShotCam.Destroy();
                     World.RenderingCamera = null;
 
                     //Task CLear
@@ -1095,8 +1095,8 @@ namespace Thefood
                     Game.Player.Character.Task.ClearAllImmediately();
 
                     // Setting up camera
-                    Camera MainMenuCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    MainMenuCam.PointAt(PlayerLoc);
+                    Camera SecondShotCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
+                    SecondShotCam.PointAt(PlayerLoc);
 
                     //Fade In
                     Game.FadeScreenIn(2000);
@@ -1116,8 +1116,8 @@ namespace Thefood
                     Script.Wait(500);
 
                     //kill camera
-                    MainMenuCam.IsActive = false;
-                    MainMenuCam.Destroy();
+                    SecondShotCam.IsActive = false;
+                    SecondShotCam.Destroy();
                     World.RenderingCamera = null;
 
                     //Task CLear
@@ -1190,8 +1190,8 @@ namespace Thefood
                     Game.Player.Character.Task.ClearAllImmediately();
 
                     // Setting up camera
-                    Camera MainMenuCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    MainMenuCam.PointAt(PlayerLoc);
+                    Camera SecondShotCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
+                    SecondShotCam.PointAt(PlayerLoc);
 
                     //Fade In
                     Game.FadeScreenIn(2000);
@@ -1211,8 +1211,8 @@ namespace Thefood
                     Script.Wait(500);
 
                     //kill camera
-                    MainMenuCam.IsActive = false;
-                    MainMenuCam.Destroy();
+                    SecondShotCam.IsActive = false;
+                    SecondShotCam.Destroy();
                     World.RenderingCamera = null;
 
                     //Task CLear
@@ -1288,8 +1288,8 @@ namespace Thefood
                     Game.Player.Character.Task.ClearAllImmediately();
 
                     // Setting up camera
-                    Camera MainMenuCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    MainMenuCam.PointAt(PlayerLoc);
+                    Camera SecondShotCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
+                    SecondShotCam.PointAt(PlayerLoc);
 
                     //Fade In
                     Game.FadeScreenIn(2000);
@@ -1309,8 +1309,8 @@ namespace Thefood
                     Script.Wait(500);
 
                     //kill camera
-                    MainMenuCam.IsActive = false;
-                    MainMenuCam.Destroy();
+                    SecondShotCam.IsActive = false;
+                    SecondShotCam.Destroy();
                     World.RenderingCamera = null;
 
                     //Task CLear
@@ -1383,8 +1383,8 @@ namespace Thefood
                     Game.Player.Character.Task.ClearAllImmediately();
 
                     // Setting up camera
-                    Camera MainMenuCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    MainMenuCam.PointAt(PlayerLoc);
+                    Camera SecondShotCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
+                    SecondShotCam.PointAt(PlayerLoc);
 
                     //Fade In
                     Game.FadeScreenIn(2000);
@@ -1404,8 +1404,8 @@ namespace Thefood
                     Script.Wait(500);
 
                     //kill camera
-                    MainMenuCam.IsActive = false;
-                    MainMenuCam.Destroy();
+                    SecondShotCam.IsActive = false;
+                    SecondShotCam.Destroy();
                     World.RenderingCamera = null;
 
                     //Task CLear
@@ -1480,8 +1480,8 @@ namespace Thefood
                     Game.Player.Character.Task.ClearAllImmediately();
 
                     // Setting up camera
-                    Camera MainMenuCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    MainMenuCam.PointAt(PlayerLoc);
+                    Camera SecondShotCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
+                    SecondShotCam.PointAt(PlayerLoc);
 
                     //Fade In
                     Game.FadeScreenIn(2000);
@@ -1495,8 +1495,8 @@ namespace Thefood
                     Script.Wait(2000);
 
                     //kill camera
-                    MainMenuCam.IsActive = false;
-                    MainMenuCam.Destroy();
+                    SecondShotCam.IsActive = false;
+                    SecondShotCam.Destroy();
                     World.RenderingCamera = null;
 
                     //Task CLear
@@ -1571,8 +1571,8 @@ namespace Thefood
                     Game.Player.Character.Task.ClearAllImmediately();
 
                     // Setting up camera
-                    Camera MainMenuCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    MainMenuCam.PointAt(PlayerLoc);
+                    Camera SecondShotCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
+                    SecondShotCam.PointAt(PlayerLoc);
 
                     //Fade In
                     Game.FadeScreenIn(2000);
@@ -1586,8 +1586,8 @@ namespace Thefood
                     Script.Wait(2000);
 
                     //kill camera
-                    MainMenuCam.IsActive = false;
-                    MainMenuCam.Destroy();
+                    SecondShotCam.IsActive = false;
+                    SecondShotCam.Destroy();
                     World.RenderingCamera = null;
 
                     //Task CLear
@@ -1660,8 +1660,8 @@ namespace Thefood
                     Game.Player.Character.Task.ClearAllImmediately();
 
                     // Setting up camera
-                    Camera MainMenuCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    MainMenuCam.PointAt(PlayerLoc);
+                    Camera SecondShotCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
+                    SecondShotCam.PointAt(PlayerLoc);
 
                     //Fade In
                     Game.FadeScreenIn(2000);
@@ -1681,8 +1681,8 @@ namespace Thefood
                     Script.Wait(500);
 
                     //kill camera
-                    MainMenuCam.IsActive = false;
-                    MainMenuCam.Destroy();
+                    SecondShotCam.IsActive = false;
+                    SecondShotCam.Destroy();
                     World.RenderingCamera = null;
 
                     //Task CLear
@@ -1755,8 +1755,8 @@ namespace Thefood
                     Game.Player.Character.Task.ClearAllImmediately();
 
                     // Setting up camera
-                    Camera MainMenuCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    MainMenuCam.PointAt(PlayerLoc);
+                    Camera SecondShotCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
+                    SecondShotCam.PointAt(PlayerLoc);
 
                     //Fade In
                     Game.FadeScreenIn(2000);
@@ -1776,8 +1776,8 @@ namespace Thefood
                     Script.Wait(500);
 
                     //kill camera
-                    MainMenuCam.IsActive = false;
-                    MainMenuCam.Destroy();
+                    SecondShotCam.IsActive = false;
+                    SecondShotCam.Destroy();
                     World.RenderingCamera = null;
 
                     //Task CLear
@@ -1850,8 +1850,8 @@ namespace Thefood
                     Game.Player.Character.Task.ClearAllImmediately();
 
                     // Setting up camera
-                    Camera MainMenuCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    MainMenuCam.PointAt(PlayerLoc);
+                    Camera SecondShotCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
+                    SecondShotCam.PointAt(PlayerLoc);
 
                     //Fade In
                     Game.FadeScreenIn(2000);
@@ -1871,8 +1871,8 @@ namespace Thefood
                     Script.Wait(500);
 
                     //kill camera
-                    MainMenuCam.IsActive = false;
-                    MainMenuCam.Destroy();
+                    SecondShotCam.IsActive = false;
+                    SecondShotCam.Destroy();
                     World.RenderingCamera = null;
 
                     //Task CLear
@@ -1945,8 +1945,8 @@ namespace Thefood
                     Game.Player.Character.Task.ClearAllImmediately();
 
                     // Setting up camera
-                    Camera MainMenuCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    MainMenuCam.PointAt(PlayerLoc);
+                    Camera SecondShotCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
+                    SecondShotCam.PointAt(PlayerLoc);
 
                     //Fade In
                     Game.FadeScreenIn(2000);
@@ -1966,8 +1966,8 @@ namespace Thefood
                     Script.Wait(500);
 
                     //kill camera
-                    MainMenuCam.IsActive = false;
-                    MainMenuCam.Destroy();
+                    SecondShotCam.IsActive = false;
+                    SecondShotCam.Destroy();
                     World.RenderingCamera = null;
 
                     //Task CLear
@@ -2040,8 +2040,8 @@ namespace Thefood
                     Game.Player.Character.Task.ClearAllImmediately();
 
                     // Setting up camera
-                    Camera MainMenuCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    MainMenuCam.PointAt(PlayerLoc);
+                    Camera SecondShotCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
+                    SecondShotCam.PointAt(PlayerLoc);
 
                     //Fade In
                     Game.FadeScreenIn(2000);
@@ -2061,8 +2061,8 @@ namespace Thefood
                     Script.Wait(500);
 
                     //kill camera
-                    MainMenuCam.IsActive = false;
-                    MainMenuCam.Destroy();
+                    SecondShotCam.IsActive = false;
+                    SecondShotCam.Destroy();
                     World.RenderingCamera = null;
 
                     //Task CLear
@@ -2138,8 +2138,8 @@ namespace Thefood
                     Game.Player.Character.Task.ClearAllImmediately();
 
                     // Setting up camera
-                    Camera MainMenuCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    MainMenuCam.PointAt(PlayerLoc);
+                    Camera SecondShotCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
+                    SecondShotCam.PointAt(PlayerLoc);
 
                     //Fade In
                     Game.FadeScreenIn(2000);
@@ -2159,8 +2159,8 @@ namespace Thefood
                     Script.Wait(500);
 
                     //kill camera
-                    MainMenuCam.IsActive = false;
-                    MainMenuCam.Destroy();
+                    SecondShotCam.IsActive = false;
+                    SecondShotCam.Destroy();
                     World.RenderingCamera = null;
 
                     //Task CLear
@@ -2234,8 +2234,8 @@ namespace Thefood
                     Game.Player.Character.Task.ClearAllImmediately();
 
                     // Setting up camera
-                    Camera MainMenuCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    MainMenuCam.PointAt(PlayerLoc);
+                    Camera SecondShotCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
+                    SecondShotCam.PointAt(PlayerLoc);
 
                     //Fade In
                     Game.FadeScreenIn(2000);
@@ -2255,8 +2255,8 @@ namespace Thefood
                     Script.Wait(500);
 
                     //kill camera
-                    MainMenuCam.IsActive = false;
-                    MainMenuCam.Destroy();
+                    SecondShotCam.IsActive = false;
+                    SecondShotCam.Destroy();
                     World.RenderingCamera = null;
 
                     //Task CLear
@@ -2335,8 +2335,8 @@ namespace Thefood
                     Game.Player.Character.Task.ClearAllImmediately();
 
                     // Setting up camera
-                    Camera MainMenuCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
-                    MainMenuCam.PointAt(PlayerLoc);
+                    Camera SecondShotCam = World.CreateCamera(CameraLoc2, new Vector3(0, 0, 0), GameplayCamera.FieldOfView);
+                    SecondShotCam.PointAt(PlayerLoc);
 
                     //Fade In
                     Game.FadeScreenIn(2000);
@@ -2356,8 +2356,8 @@ namespace Thefood
                     Script.Wait(500);
 
                     //kill camera
-                    MainMenuCam.IsActive = false;
-                    MainMenuCam.Destroy();
+                    SecondShotCam.IsActive = false;
+                    SecondShotCam.Destroy();
                     World.RenderingCamera = null;
 
                     //Task CLear
